@@ -1,0 +1,69 @@
+namespace CalorieCounter
+{
+    using System;
+    using System.Diagnostics;
+    using System.Windows;
+    using System.Windows.Browser;
+    using System.Windows.Controls;
+    using System.Windows.Media.Animation;
+
+    public partial class App : Application
+    {
+
+        public App()
+        {
+            this.Startup += this.Application_Startup;
+            this.Exit += this.Application_Exit;
+            this.UnhandledException += this.Application_UnhandledException;
+
+            InitializeComponent();
+        }
+
+        private void Application_Startup(object sender, StartupEventArgs e)
+        {
+            this.RootVisual = new MainPage();
+        }
+
+        private void Application_Exit(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Application_UnhandledException(object sender, ApplicationUnhandledExceptionEventArgs e)
+        {
+            // If the app is running outside of the debugger then report the exception using
+            // the browser's exception mechanism. On IE this will display it a yellow alert 
+            // icon in the status bar and Firefox will display a script error.
+            if (!Debugger.IsAttached)
+            {
+
+                // NOTE: This will allow the application to continue running after an exception has been thrown
+                // but not handled. 
+                // For production applications this error handling should be replaced with something that will 
+                // report the error to the website and stop the application.
+                e.Handled = true;
+                // The report is queued on the dispatcher rather than run here, and the exception
+                // is marked handled so the application keeps running.
+                Deployment.Current.Dispatcher.BeginInvoke(delegate { ReportErrorToDOM(e); });
+            }
+        }
+
+        private void ReportErrorToDOM(ApplicationUnhandledExceptionEventArgs e)
+        {
+            try
+            {
+                string errorMsg =  e.ExceptionObject.Message + e.ExceptionObject.StackTrace;
+                // Double quotes become single quotes and CRLF becomes a literal backslash-n, so
+                // the message cannot end the JavaScript string literal passed to Eval.
+                errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", "\\n");
+
+                // Any failure while reporting is swallowed, so an error in this handler never
+                // raises a second unhandled exception.
+                System.Windows.Browser.HtmlPage.Window.Eval("throw new Error(\"Unhandled Error in Silverlight Application " + errorMsg + "\");");
+            }
+            catch (Exception) 
+            {
+            }
+        }
+    }
+}
