@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
@@ -76,6 +77,22 @@ public sealed partial class SplashForm : Form
 		// A background thread does not keep the process alive once the forms have closed.
 		thread.IsBackground = true;
 		thread.Start();
+	}
+
+	/// <summary>
+	/// Keeps the splash up for a fixed pause, then closes it on the form's own thread. A window
+	/// that is already gone, or was never shown, is left as it is.
+	/// </summary>
+	private void ShowSplash()
+	{
+		Thread.Sleep(2000);
+		try
+		{
+			BeginInvoke(new MethodInvoker(Close));
+		}
+		catch (InvalidOperationException)
+		{
+		}
 	}
 
 	protected override void Dispose(bool disposing)
