@@ -37,7 +37,7 @@ namespace CalorieCounter
             NumberFormatInfo ci = new NumberFormatInfo { NumberDecimalSeparator = "." };
 
             // The resource may use CRLF or bare LF line endings. Blank lines are skipped.
-            string[] lines = Properties.Resources.data.Split(new string[] { Environment.NewLine, "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = Properties.Resources.data.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             
             foreach(string line in lines)
             {
