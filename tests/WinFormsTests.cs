@@ -120,6 +120,22 @@ namespace CalorieCounter.Tests
         }
 
         [Fact]
+        public void ClearButtonBeforeAnyCategoryIsShownUnticksEveryProduct()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Product product = ProductsHolder.Products[3][0];
+                product.IsSelected = true;
+
+                Find<Button>(form).Single().PerformClick();
+
+                Assert.False(product.IsSelected);
+                Assert.Empty(ShownProducts(form));
+            }
+        }
+
+        [Fact]
         public void ProductTableHasProductsInEveryCategoryAndParsesUnderACommaCulture()
         {
             CultureInfo before = Thread.CurrentThread.CurrentCulture;

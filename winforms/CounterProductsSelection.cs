@@ -96,8 +96,9 @@ namespace CalorieCounter
                 }
             }
 
-            // The list is rebuilt so the visible checkboxes show the cleared state.
-            DisplayProductsByCategory(_categoryIndex);
+            // Once a category is shown, the list is rebuilt so the visible checkboxes show the
+            // cleared state; before that there is no list to rebuild.
+            if (_categoryIndex != 0) DisplayProductsByCategory(_categoryIndex);
         }
     }
 }
