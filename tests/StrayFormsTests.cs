@@ -29,11 +29,14 @@ namespace CalorieCounter.Tests
         [Fact]
         public void InputDialogOkButtonEndsItWithOk()
         {
-            using (InputDialog dialog = new InputDialog())
+            foreach (InputDialog dialog in new[] { new InputDialog(), new InputDialog("Name:", "Label") })
             {
-                dialog.Shown += (s, e) => dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                using (dialog)
+                {
+                    dialog.Shown += (s, e) => dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
 
-                Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+                    Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+                }
             }
         }
 

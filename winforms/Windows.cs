@@ -47,8 +47,7 @@ public sealed partial class InputDialog : Form
 
 	public InputDialog(string prompt, string defaultText)
 	{
-		// Unlike the parameterless constructor, this one only stores the values and does not call
-		// InitializeComponent.
+		InitializeComponent();
 		this.prompt = prompt;
 		DefaultText = defaultText;
 	}
