@@ -63,7 +63,11 @@ namespace CalorieCounter
         public void DisplayProductsByCategory(int categoryIndex)
         {
             _categoryIndex = categoryIndex;
+            // The removed check boxes are disposed, so their window handles are freed.
+            Control[] shown = new Control[flowLayoutPanel.Controls.Count];
+            flowLayoutPanel.Controls.CopyTo(shown, 0);
             flowLayoutPanel.Controls.Clear();
+            foreach (Control control in shown) control.Dispose();
 
             List<Product> products =_products[categoryIndex];
 
