@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
@@ -150,11 +151,11 @@ namespace CalorieCounter
             if (checkInput())
             {
                 //パース
-                height = double.Parse(TbHeight.Text);   //p2,p3は間違いがないので安全にパースしていく
+                height = double.Parse(TbHeight.Text, CultureInfo.InvariantCulture);   //p2,p3は間違いがないので安全にパースしていく
                 age = int.Parse(TbAge.Text);
                 isMale = (bool)RbMale.IsChecked;
 
-                double tmpWeight = double.Parse(TbWeight.Text);
+                double tmpWeight = double.Parse(TbWeight.Text, CultureInfo.InvariantCulture);
                 if (tmpWeight != weight)
                 {
                     weight = tmpWeight;
@@ -171,7 +172,7 @@ namespace CalorieCounter
 
                 // Written in the same order fillData reads back: height, weight, age, isMale.
                 // Commas in the values would break loading, which the validation rules out.
-                SaveData(this.PeopleHeight.ToString() + "," + this.PeopleWeight.ToString() + "," + this.Age + "," + this.IsMale, "BasicInfoData.txt");
+                SaveData(this.PeopleHeight.ToString(CultureInfo.InvariantCulture) + "," + this.PeopleWeight.ToString(CultureInfo.InvariantCulture) + "," + this.Age + "," + this.IsMale, "BasicInfoData.txt");
                 InfoSet();
                 SlideOut.Begin();
 
@@ -251,7 +252,7 @@ namespace CalorieCounter
 
             }
             //正常な値かどうか 適当な値の時はダメ
-            double value = double.Parse(tb.Text);
+            double value = double.Parse(tb.Text, CultureInfo.InvariantCulture);
             // Weight allows 1-600; only the box named "TbHeight" narrows this to 1-300.
             double max = 600;
             if (tb.Name.Equals("TbHeight"))
@@ -266,7 +267,7 @@ namespace CalorieCounter
             }
 
             // Writes the parsed value back in normalized form, e.g. "065." becomes "65".
-            tb.Text = value.ToString();
+            tb.Text = value.ToString(CultureInfo.InvariantCulture);
 
             return IsValid;
         }

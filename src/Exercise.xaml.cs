@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -40,7 +41,7 @@ namespace CalorieCounter
     /// </summary>
     public double Met
     {
-      get { return double.Parse(TbMet.Text); }
+      get { return double.Parse(TbMet.Text, CultureInfo.InvariantCulture); }
     }
 
     private bool isSelected = false;
@@ -99,7 +100,7 @@ namespace CalorieCounter
         {
             ComboBoxItem cboItem = (ComboBoxItem)TbHour.SelectedItem;
             string timeStr = cboItem.Content.ToString().Replace("h", "");
-            double hour = double.Parse(timeStr);
+            double hour = double.Parse(timeStr, CultureInfo.InvariantCulture);
 
             // The difference is sent only when the hours really change, but prevSelectedHour is
             // updated either way.

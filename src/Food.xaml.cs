@@ -1,6 +1,7 @@
 namespace CalorieCounter
 {
     using System;
+    using System.Globalization;
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Ink;
@@ -77,11 +78,11 @@ namespace CalorieCounter
             mainGroup = fg;
             string[] serv = serving.Split(',');
 
-            fg1 = double.Parse(serv[0]);
-            fg2 = double.Parse(serv[1]);
-            fg3 = double.Parse(serv[2]);
-            fg4 = double.Parse(serv[3]);
-            fg5 = double.Parse(serv[4]);
+            fg1 = double.Parse(serv[0], CultureInfo.InvariantCulture);
+            fg2 = double.Parse(serv[1], CultureInfo.InvariantCulture);
+            fg3 = double.Parse(serv[2], CultureInfo.InvariantCulture);
+            fg4 = double.Parse(serv[3], CultureInfo.InvariantCulture);
+            fg5 = double.Parse(serv[4], CultureInfo.InvariantCulture);
         }
 
         private void setBackground(FoodGroup fg)
