@@ -103,7 +103,8 @@ namespace CalorieCounter
         private void refreshExerciseSumCalorie()
         {
             int add = 0;
-            if (TbInputCalorie.Text != "") add = int.Parse(TbInputCalorie.Text);
+            // A number too large for an int is past the limit, so the limit error is shown.
+            if (TbInputCalorie.Text != "" && !int.TryParse(TbInputCalorie.Text, out add)) TbError.Visibility = Visibility.Visible;
             // For an exercise panel the sum is the typed amount plus the BMR, e.g. 300 typed with
             // a BMR of 1500 gives 1800.
             TbSumCalorie.Text = (add + int.Parse(TbBmr.Text)).ToString();
@@ -119,7 +120,8 @@ namespace CalorieCounter
         {
             // Entries above 10000 are refused and the error text is shown; an empty box passes and
             // counts as zero.
-            if (TbInputCalorie.Text != "" && int.Parse(TbInputCalorie.Text) > 10000)
+            int value;
+            if (TbInputCalorie.Text != "" && (!int.TryParse(TbInputCalorie.Text, out value) || value > 10000))
             {
                 TbError.Visibility = Visibility.Visible;
             }
