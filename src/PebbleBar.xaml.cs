@@ -121,7 +121,7 @@ namespace CalorieCounter
                         calculateShowServing();
 
                     }
-                    else
+                    else if (lastIndex >= 0)
                     {
                         //lastIndexを変化させながらpuにvisibility.collapsed;を代入してやれば
                         //一個一個アニメーションを止められる
@@ -153,8 +153,8 @@ namespace CalorieCounter
                 {
                     dt.Stop();
 
-                    // A pending Reset takes effect only when a Refresh has run its ticks to the
-                    // end, and then clears the count and index.
+                    // A pending Reset takes effect once the ticks have run to the end, and then
+                    // clears the count and index.
                     if (isReset)
                     {
                         TbTotal.Text = "0";
@@ -203,6 +203,7 @@ namespace CalorieCounter
                 pu.StopAnimation();
             }
             isReset = true;
+            dt.Start();
 
 
         }
