@@ -85,11 +85,11 @@ namespace CalorieCounter
 
         public void SetDisplayValue(int value, bool showSign)
         {
-            // Values under 10000 in magnitude are shown as they are; larger ones use a mantissa
+            // Values under 10000 in magnitude are shown in full; larger ones use a mantissa
             // and a power of ten, e.g. 123456 shows 1.235 with power 5.
             if (Math.Abs(value) < 10000)
             {
-                TbValue.Text = value.ToString();
+                TbValue.Text = (showSign && value > 0 ? "+" : "") + value.ToString();
                 CanvasFactor.Visibility = Visibility.Collapsed;
             }
             else
@@ -101,8 +101,7 @@ namespace CalorieCounter
                 TbPower.Text = ((int)power).ToString();
                 CanvasFactor.Visibility = Visibility.Visible;
 
-                // The plus sign is only added in the power-of-ten form; small positive values are
-                // shown without one.
+                // In the power-of-ten form the plus sign goes before the mantissa.
                 if (showSign && num > 0)
                 {
                     TbValue.Text = "+" + TbValue.Text;
