@@ -123,8 +123,8 @@ namespace CalorieCounter
     }
 
     /// <summary>
-    /// Empties the rows but keeps the panels, so each rebuild adds new rows after the old empty
-    /// ones.
+    /// Detaches the exercises from their rows, then drops the rows, so each rebuild starts with
+    /// none.
     /// </summary>
     private void removeAllExercise()
     {
@@ -132,6 +132,7 @@ namespace CalorieCounter
         {
             sp.Children.Clear();
         }
+        SpExercise.Children.Clear();
     }
 
     private StackPanel makeInsertNewStackPanel()

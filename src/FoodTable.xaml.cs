@@ -225,12 +225,12 @@ namespace CalorieCounter
 
         private void removeAllFood()
         {
-            // Only the foods are detached from the rows; the row panels stay in SpFood and pile
-            // up, while the emptied ones still take part in layout.
+            // The foods are detached from the rows first, then the rows are dropped from SpFood.
             foreach (StackPanel current in this.SpFood.Children)
             {
                 current.Children.Clear();
             }
+            this.SpFood.Children.Clear();
         }
     }
 }
