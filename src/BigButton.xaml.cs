@@ -89,7 +89,7 @@ namespace CalorieCounter
             // and a power of ten, e.g. 123456 shows 1.235 with power 5.
             if (Math.Abs(value) < 10000)
             {
-                TbValue.Text = (showSign && value > 0 ? "+" : "") + value.ToString();
+                TbValue.Text = value.ToString();
                 CanvasFactor.Visibility = Visibility.Collapsed;
             }
             else
@@ -100,12 +100,12 @@ namespace CalorieCounter
                 TbValue.Text = Math.Round(num, 3).ToString();
                 TbPower.Text = ((int)power).ToString();
                 CanvasFactor.Visibility = Visibility.Visible;
+            }
 
-                // In the power-of-ten form the plus sign goes before the mantissa.
-                if (showSign && num > 0)
-                {
-                    TbValue.Text = "+" + TbValue.Text;
-                }
+            // In either form a positive value gets its plus sign when showSign is set.
+            if (showSign && value > 0)
+            {
+                TbValue.Text = "+" + TbValue.Text;
             }
         }
     }
