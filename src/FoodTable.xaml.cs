@@ -139,38 +139,37 @@ namespace CalorieCounter
         private void refreshFoodContainer()
         {
             this.removeAllFood();
-            int num = 0;
+            int perRow = 0;
             // A new row panel is always added, even when the tab has no foods, so an empty tab
             // still leaves one empty row.
-            StackPanel item = this.makeInsertNewStackPanel();
+            StackPanel curFoodRow = this.makeInsertNewStackPanel();
             if (this.curSelectedTabIndex == 0)
             {
                 foreach (Food food in this.foodList)
                 {
-                    // Foods go five to a row; the literal 5 here duplicates FOODPERROW, so the two
-                    // must be kept equal.
-                    if (num == 5)
+                    // Rows hold at most FOODPERROW foods.
+                    if (perRow == FOODPERROW)
                     {
-                        item = this.makeInsertNewStackPanel();
-                        num = 0;
+                        curFoodRow = this.makeInsertNewStackPanel();
+                        perRow = 0;
                     }
-                    item.Children.Add(food);
-                    num++;
+                    curFoodRow.Children.Add(food);
+                    perRow++;
                 }
             }
             else if (this.curSelectedTabIndex == 6)
             {
-                foreach (Food food2 in this.foodList)
+                foreach (Food food in this.foodList)
                 {
-                    if (food2.IsSelected)
+                    if (food.IsSelected)
                     {
-                        if (num == 5)
+                        if (perRow == FOODPERROW)
                         {
-                            item = this.makeInsertNewStackPanel();
-                            num = 0;
+                            curFoodRow = this.makeInsertNewStackPanel();
+                            perRow = 0;
                         }
-                        item.Children.Add(food2);
-                        num++;
+                        curFoodRow.Children.Add(food);
+                        perRow++;
                     }
                 }
             }
@@ -179,17 +178,17 @@ namespace CalorieCounter
                 // This cast only works while FoodGroup values 1 to 5 line up with the button
                 // suffixes of the group tabs.
                 FoodGroup selectedGroup = (FoodGroup)this.curSelectedTabIndex;
-                foreach (Food food3 in this.foodList)
+                foreach (Food food in this.foodList)
                 {
-                    if (food3.MainGroup == selectedGroup)
+                    if (food.MainGroup == selectedGroup)
                     {
-                        if (num == 5)
+                        if (perRow == FOODPERROW)
                         {
-                            item = this.makeInsertNewStackPanel();
-                            num = 0;
+                            curFoodRow = this.makeInsertNewStackPanel();
+                            perRow = 0;
                         }
-                        item.Children.Add(food3);
-                        num++;
+                        curFoodRow.Children.Add(food);
+                        perRow++;
                     }
                 }
             }
@@ -197,10 +196,10 @@ namespace CalorieCounter
 
         private StackPanel makeInsertNewStackPanel()
         {
-            StackPanel element = new StackPanel();
-            element.Orientation = Orientation.Horizontal;
-            this.SpFood.Children.Add(element);
-            return element;
+            StackPanel sp = new StackPanel();
+            sp.Orientation = Orientation.Horizontal;
+            this.SpFood.Children.Add(sp);
+            return sp;
         }
 
         private void Btn_Click(object sender, RoutedEventArgs e)
@@ -226,9 +225,9 @@ namespace CalorieCounter
         private void removeAllFood()
         {
             // The foods are detached from the rows first, then the rows are dropped from SpFood.
-            foreach (StackPanel current in this.SpFood.Children)
+            foreach (StackPanel sp in this.SpFood.Children)
             {
-                current.Children.Clear();
+                sp.Children.Clear();
             }
             this.SpFood.Children.Clear();
         }
