@@ -34,12 +34,12 @@ namespace CalorieCounter
         {
             get { return mainGroup; }
         }
-        private double fg1 = 0, fg2 = 0, fg3 = 0, fg4 = 0, fg5 = 0;
-        public double FoodGroupGrain { get { return fg1; } }
-        public double FoodGroupVegetable { get { return fg2; } }
-        public double FoodGroupMeatBeans { get { return fg3; } }
-        public double FoodGroupDairy { get { return fg4; } }
-        public double FoodGroupFruit { get { return fg5; } }
+        private double foodGroupGrain = 0, foodGroupVegetable = 0, foodGroupMeatBeans = 0, foodGroupDairy = 0, foodGroupFruit = 0;
+        public double FoodGroupGrain { get { return foodGroupGrain; } }
+        public double FoodGroupVegetable { get { return foodGroupVegetable; } }
+        public double FoodGroupMeatBeans { get { return foodGroupMeatBeans; } }
+        public double FoodGroupDairy { get { return foodGroupDairy; } }
+        public double FoodGroupFruit { get { return foodGroupFruit; } }
         public bool IsSelected { get { return isSelected; } }
         public Food()
         {
@@ -52,14 +52,6 @@ namespace CalorieCounter
         /// </summary>
         public Food(string foodname, string calorie, string serving, FoodGroup fg)
         {
-            isSelected = false;
-            mainGroup = FoodGroup.None;
-            fg1 = 0;
-            fg2 = 0;
-            fg3 = 0;
-            fg4 = 0;
-            fg5 = 0;
-
             InitializeComponent();
             initControls();
             setBackground(fg);
@@ -78,11 +70,11 @@ namespace CalorieCounter
             mainGroup = fg;
             string[] serv = serving.Split(',');
 
-            fg1 = double.Parse(serv[0], CultureInfo.InvariantCulture);
-            fg2 = double.Parse(serv[1], CultureInfo.InvariantCulture);
-            fg3 = double.Parse(serv[2], CultureInfo.InvariantCulture);
-            fg4 = double.Parse(serv[3], CultureInfo.InvariantCulture);
-            fg5 = double.Parse(serv[4], CultureInfo.InvariantCulture);
+            foodGroupGrain = double.Parse(serv[0], CultureInfo.InvariantCulture);
+            foodGroupVegetable = double.Parse(serv[1], CultureInfo.InvariantCulture);
+            foodGroupMeatBeans = double.Parse(serv[2], CultureInfo.InvariantCulture);
+            foodGroupDairy = double.Parse(serv[3], CultureInfo.InvariantCulture);
+            foodGroupFruit = double.Parse(serv[4], CultureInfo.InvariantCulture);
         }
 
         private void setBackground(FoodGroup fg)
