@@ -21,7 +21,6 @@ namespace CalorieCounter
         /// </summary>
         public void ShowArrow(int calorieDiff)
         {
-            double FatDiff = Formula.CalorieToBodyFat(calorieDiff);
             double newWeight = Math.Round(Formula.CalorieToBodyFat(calorieDiff),1);
 
             if (Math.Abs(newWeight) >= 0.1)

@@ -96,7 +96,7 @@ namespace CalorieCounter
             {
                 double power = Math.Log10(Math.Abs(value));
                 power = Math.Floor(power);
-                double num = (double)value / Math.Pow(10.0, (double)power);
+                double num = value / Math.Pow(10.0, power);
                 TbValue.Text = Math.Round(num, 3).ToString();
                 TbPower.Text = ((int)power).ToString();
                 CanvasFactor.Visibility = Visibility.Visible;

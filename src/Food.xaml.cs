@@ -109,8 +109,7 @@ namespace CalorieCounter
             // before the serving value changes.
             this.TbMultiple.ValueChanged += delegate
             {
-                // The difference is truncated to int before it is passed on.
-                MultipleChanged((int)TbMultiple.ValueDifference);
+                MultipleChanged(TbMultiple.ValueDifference);
             };
         }
 
