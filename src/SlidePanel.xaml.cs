@@ -71,10 +71,10 @@ namespace CalorieCounter
             BtnDetail.Click += BtnDetail_Click;
             BtnSet.Click += BtnSet_Click;
             BtnClear.Click += BtnClear_Click;
-            TbInputCalorie.TextChanged += TbTotalCalorie_TextChanged;
+            TbInputCalorie.TextChanged += TbInputCalorie_TextChanged;
         }
 
-        private void TbTotalCalorie_TextChanged(object sender, TextChangedEventArgs e)
+        private void TbInputCalorie_TextChanged(object sender, TextChangedEventArgs e)
         {
             TbError.Visibility = Visibility.Collapsed;
 
