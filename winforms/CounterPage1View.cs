@@ -523,19 +523,19 @@ namespace CalorieCounter
 
         private void ButtonCategoryClick(object sender, MouseEventArgs e)
         {
-            PNGButton etSender = (PNGButton)sender;
+            PNGButton clickedButton = (PNGButton)sender;
 
             // The Tag text becomes the category key, so it must be a number from 1 to 18.
-            int index = Convert.ToInt32(etSender.Tag);
+            int index = Convert.ToInt32(clickedButton.Tag);
 
             // The clicked button stays disabled to mark the current category. Re-enabling all the
             // others keeps exactly one button disabled.
-            etSender.IsEnabled = false;
+            clickedButton.IsEnabled = false;
 
             foreach (PNGButton pb in _pbArr)
             {
 
-                if (pb != etSender) { pb.IsEnabled = true; }
+                if (pb != clickedButton) { pb.IsEnabled = true; }
             }
 
 
