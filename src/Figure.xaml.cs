@@ -36,8 +36,7 @@ namespace CalorieCounter
             BecomeOverweight.Stop();
             BecomeUnderweight.Stop();
 
-            // For example, a weight of 70 with a height of 1.75 would give a BMI of about 22.9 if
-            // Formula.BMI uses kilograms and metres.
+            // For example, 70 kg at a height of 175 cm gives a BMI of about 22.9.
             double bmi = Formula.BMI(weight, height);
             WeightCategory cat = Formula.GetWeightCategory(bmi, age, isMale);
             switch (cat)
